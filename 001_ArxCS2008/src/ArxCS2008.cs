@@ -146,6 +146,16 @@ namespace ArxCS2008
                     str += "\nusing Autodesk.AutoCAD.PlottingServices;";
                     s += "\nImports Autodesk.AutoCAD.PlottingServices";
                 }
+                if (ui.checkBoxGI.Checked)
+                {
+                    str += "\nusing Autodesk.AutoCAD.GraphicsInterface;";
+                    s += "\nImports Autodesk.AutoCAD.GraphicsInterface";
+                }
+                if (ui.checkBoxGS.Checked)
+                {
+                    str += "\nusing Autodesk.AutoCAD.GraphicsSystem;";
+                    s += "\nImports Autodesk.AutoCAD.GraphicsSystem";
+                }
 
                 if (ui.checkBoxAcmgdInternal.Checked)
                 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using EnvDTE;
 using Microsoft.VisualStudio.TemplateWizard;
 using Microsoft.Win32;
 using System.Linq;
@@ -100,8 +99,7 @@ namespace ArxCS2008
 
         private void comboBoxCADVersion_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Names ending in any other year leave the check boxes as the previous choice set
-            // them.
+            // 2009 and every later version have all of these assemblies.
             if (comboBoxCADVersion.Text.EndsWith("2006"))
             {
                 checkBoxAccui.Enabled = false;
@@ -121,7 +119,7 @@ namespace ArxCS2008
                 checkBoxRibbon.Enabled = false;
                 checkBoxAdWindows.Enabled = false;
             }
-            else if (comboBoxCADVersion.Text.EndsWith("2009"))
+            else
             {
                 checkBoxAccui.Enabled = true;
                 checkBoxAcDx.Enabled = true;

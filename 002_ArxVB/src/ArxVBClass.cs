@@ -19,6 +19,7 @@ namespace ArxVB
         private Boolean isUnmanaged;
         private Boolean UseCom;
         private string dllused;
+        private DTE dte;
         public void BeforeOpeningFile(ProjectItem projectItem)
         {
         }
@@ -91,6 +92,7 @@ namespace ArxVB
 
         public void RunFinished()
         {
+            collapseRef(dte);
         }
 
         public void RunStarted(object automationObject,
@@ -98,6 +100,7 @@ namespace ArxVB
             Microsoft.VisualStudio.TemplateWizard.WizardRunKind runKind,
             object[] customParams)
         {
+            dte = (DTE)automationObject;
             using (UserInput input = new UserInput())
             {
                 input.ShowDialog();

@@ -1,11 +1,109 @@
 using System;
+using System.Collections;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using System.Runtime.InteropServices;
 using System.Runtime.Versioning;
 
 namespace ArxVB
 {
+	public partial class UserInput : Form
+	{
+		public string acadPath;
+		private Hashtable acadPathAndName;
+
+		public UserInput()
+		{
+			acadPathAndName = new Hashtable();
+			InitializeComponent();
+			for (int i = 0; i < 5; i++)
+			{
+				checkedListBoxNS.SetItemChecked(i, true);
+			}
+			checkedListBoxAssemblies.SetItemChecked(0, true);
+			checkedListBoxAssemblies.SetItemChecked(1, true);
+		}
+
+		private void buttonOK_Click(object sender, EventArgs e)
+		{
+			acadPath = acadPathAndName[comboBoxCADVersion.Text].ToString();
+			this.Hide();
+		}
+
+		/// <summary>
+		/// Lists the installed AutoCAD versions from 2006 on as ArxCS2008.UserInput does, and exits
+		/// when there is none.
+		/// </summary>
+		private void UserInput_Load(object sender, EventArgs e)
+		{
+			RegistryKey regAuto = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Autodesk\AutoCAD");
+			if (regAuto == null)
+			{
+				MessageBox.Show("There are no AutoCAD products installed on your machine.");
+				System.Environment.Exit(0);
+			}
+			foreach (string subKeyName in regAuto.GetSubKeyNames())
+			{
+				RegistryKey regAutoSub = regAuto.OpenSubKey(subKeyName);
+				string[] subKeyNames = regAutoSub.GetSubKeyNames();
+				if (subKeyNames.Count() == 0)
+				{
+					MessageBox.Show("There are no AutoCAD products installed on your machine.");
+					System.Environment.Exit(0);
+				}
+				RegistryKey regAcadSub = regAutoSub.OpenSubKey(subKeyNames[0]);
+				string productName = regAcadSub.GetValue("ProductName").ToString();
+				if (Convert.ToInt32(productName.Substring(productName.Length - 4)) >= 2006)
+				{
+					comboBoxCADVersion.Items.Add(regAcadSub.GetValue("ProductName"));
+					acadPathAndName.Add(regAcadSub.GetValue("ProductName"), regAcadSub.GetValue("Location"));
+				}
+			}
+			if (comboBoxCADVersion.Items.Count > 0)
+			{
+				comboBoxCADVersion.SelectedIndex = comboBoxCADVersion.Items.Count - 1;
+			}
+		}
+	}
+
+	/// <summary>
+	/// Finds assemblies in the global assembly cache through fusion.dll.
+	/// </summary>
+	public static class AssemblyCache
+	{
+		[DllImport("fusion.dll")]
+		private static extern int CreateAssemblyCache(out IAssemblyCache ppAsmCache, int reserved);
+
+		/// <summary>
+		/// Returns the path of the named assembly in the cache; a failing HRESULT, such as an
+		/// assembly that is not there, is raised as an exception.
+		/// </summary>
+		public static String QueryAssemblyInfo(String assemblyName)
+		{
+			IAssemblyCache assemblyCache;
+			Marshal.ThrowExceptionForHR(CreateAssemblyCache(out assemblyCache, 0));
+			AssemblyInfo assemblyInfo = new AssemblyInfo();
+			assemblyInfo.cchBuf = 1024;
+			assemblyInfo.currentAssemblyPath = new String('\0', assemblyInfo.cchBuf);
+			Marshal.ThrowExceptionForHR(assemblyCache.QueryAssemblyInfo(0, assemblyName, ref assemblyInfo));
+			return assemblyInfo.currentAssemblyPath;
+		}
+	}
+
+	[StructLayout(LayoutKind.Sequential)]
+	public class InstallReference
+	{
+		public int cbSize;
+		public int flags;
+		public Guid guidScheme;
+		[MarshalAs(UnmanagedType.LPWStr)]
+		public string identifier;
+		[MarshalAs(UnmanagedType.LPWStr)]
+		public string description;
+	}
+
 	/// <summary>
 	/// Field order and types must match the native structure used by
 	/// IAssemblyCache.QueryAssemblyInfo. cchBuf gives the character capacity for

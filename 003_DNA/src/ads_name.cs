@@ -6,6 +6,7 @@ namespace DNA
     [StructLayout(LayoutKind.Sequential, Size = 8)]
     internal unsafe partial struct ads_name
     {
+        private fixed int item[2];
         public unsafe void copyFrom(ads_name src)
         {
             item[0] = src.item[0];
