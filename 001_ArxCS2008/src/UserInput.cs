@@ -99,7 +99,7 @@ namespace ArxCS2008
 
         private void comboBoxCADVersion_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // 2009 and every later version have all of these assemblies.
+            // Every version after 2008 has all of these assemblies, as 2009 does.
             if (comboBoxCADVersion.Text.EndsWith("2006"))
             {
                 checkBoxAccui.Enabled = false;
