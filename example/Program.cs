@@ -27,7 +27,16 @@ namespace WizardExample
             VisualStudioStandIn.Dte dte = new VisualStudioStandIn.Dte(project);
             Dictionary<string, string> replacements = new Dictionary<string, string>();
 
-            wizard.RunStarted(dte, replacements, WizardRunKind.AsNewProject, new object[0]);
+            try
+            {
+                wizard.RunStarted(dte, replacements, WizardRunKind.AsNewProject, new object[0]);
+            }
+            catch (WizardCancelledException)
+            {
+                // Visual Studio makes no project when the wizard is cancelled.
+                Console.WriteLine("The wizard was cancelled: no project is made.");
+                return 1;
+            }
             foreach (KeyValuePair<string, string> replacement in replacements)
                 Console.WriteLine("{0} = {1}", replacement.Key, replacement.Value);
 

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using ArxCS2008;
 using Microsoft.VisualStudio.TemplateWizard;
+using Microsoft.Win32;
 using VisualStudioStandIn;
 using Xunit;
 
@@ -15,9 +16,14 @@ namespace ArxTests
         private readonly Project project = new Project("ArxProject1");
         private readonly Dictionary<string, string> replacements = new Dictionary<string, string>();
 
+        private void StartWizard()
+        {
+            wizard.RunStarted(new Dte(project), replacements, WizardRunKind.AsNewProject, new object[0]);
+        }
+
         private void RunStarted(System.Action<UserInput> fill)
         {
-            Machine.Drive(fill, () => wizard.RunStarted(new Dte(project), replacements, WizardRunKind.AsNewProject, new object[0]));
+            Machine.Drive(fill, StartWizard);
         }
 
         private static ComboBox Versions(UserInput dialog)
@@ -29,12 +35,37 @@ namespace ArxTests
         public void DialogListsTheVersionsFrom2006OnAndChoosesTheLast()
         {
             Machine.Install("2005", "2009", "2008");
+            // A version key with no product under it.
+            Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Autodesk\AutoCAD\R16.0").Close();
             object[] listed = null;
-            RunStarted(dialog => listed = Versions(dialog).Items.Cast<object>().ToArray());
+            bool openAfterOKWithAnUnlistedVersion = false;
+            RunStarted(dialog =>
+            {
+                listed = Versions(dialog).Items.Cast<object>().ToArray();
+                Versions(dialog).Text = "AutoCAD 2099";
+                Machine.Find<Button>(dialog, "buttonOK").PerformClick();
+                openAfterOKWithAnUnlistedVersion = dialog.Visible;
+                Versions(dialog).Text = "AutoCAD 2009";
+            });
 
             Assert.Equal(new object[] { "AutoCAD 2008", "AutoCAD 2009" }, listed);
+            Assert.True(openAfterOKWithAnUnlistedVersion);
             Assert.Equal("AutoCAD 2009", replacements["$cadversion$"]);
             Assert.Equal(Path.Combine(Machine.Root, "AutoCAD 2009") + "\\acad.exe", replacements["$externalPath$"]);
+        }
+
+        [Fact]
+        public void ClosingTheDialogOrHavingNoVersionCancelsTheWizard()
+        {
+            Machine.Install("2009");
+            Assert.IsType<UserInput>(Machine.CloseEachWindow(StartWizard).Single());
+
+            // With no version to choose, the dialog says so and closes by itself: only the message
+            // is left for a person to close.
+            Machine.Install("2005");
+            Assert.IsNotType<UserInput>(Machine.CloseEachWindow(StartWizard).Single());
+            Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\Autodesk");
+            Assert.IsNotType<UserInput>(Machine.CloseEachWindow(StartWizard).Single());
         }
 
         [Fact]
@@ -66,6 +97,7 @@ namespace ArxTests
             {
                 dialog.checkBoxGI.Checked = true;
                 dialog.checkBoxEd.Checked = false;
+                dialog.checkBoxDb.Checked = false;
                 dialog.textBoxClassName.Text = "Drawing";
                 dialog.textBoxCommandName.Text = "  ";
                 dialog.textBoxDWGFileName.Text = "c:\\plans\\site.dwg";

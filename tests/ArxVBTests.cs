@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using ArxVB;
 using Microsoft.VisualStudio.TemplateWizard;
+using Microsoft.Win32;
 using VisualStudioStandIn;
 using Xunit;
 
@@ -22,14 +23,30 @@ namespace ArxTests
             Machine.Install("2005", "2008", "2009");
         }
 
+        private void StartWizard()
+        {
+            wizard.RunStarted(dte, replacements, WizardRunKind.AsNewProject, new object[0]);
+        }
+
         private void RunStarted(Action<UserInput> fill)
         {
-            Machine.Drive(fill, () => wizard.RunStarted(dte, replacements, WizardRunKind.AsNewProject, new object[0]));
+            Machine.Drive(fill, StartWizard);
+        }
+
+        [Fact]
+        public void ClosingTheDialogOrHavingNoVersionCancelsTheWizard()
+        {
+            Assert.IsType<UserInput>(Machine.CloseEachWindow(StartWizard).Single());
+            Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\Autodesk");
+            Assert.IsNotType<UserInput>(Machine.CloseEachWindow(StartWizard).Single());
+            Assert.Empty(replacements);
         }
 
         [Fact]
         public void RunStartedFillsTheReplacementsFromTheDialog()
         {
+            // A version key with no product under it.
+            Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Autodesk\AutoCAD\R16.0").Close();
             object[] listed = null;
             RunStarted(dialog =>
             {
@@ -42,6 +59,7 @@ namespace ArxTests
                 dialog.checkedListBoxAssemblies.SetItemChecked(2, true);
                 dialog.textBoxFileName.Text = "/plans/site.dxf";
                 dialog.textBoxCommandName.Text = " ";
+                dialog.checkBoxdb.Checked = false;
             });
 
             Assert.Equal(new object[] { "AutoCAD 2008", "AutoCAD 2009" }, listed);
@@ -50,6 +68,7 @@ namespace ArxTests
             Assert.Equal("acdbmgd.dll,Accui.dll", replacements["$referencedll$"]);
             Assert.Equal("\"/plans/site.dxf\" ", replacements["$dwgfilename$"]);
             Assert.Equal("Test", replacements["$commandname$"]);
+            Assert.Contains("Dim db As", replacements["$db$"]);
             Assert.Equal("AutoCAD 2008", replacements["$cadversion$"]);
             Assert.Equal(Path.Combine(Machine.Root, "AutoCAD 2008") + "\\acad.exe", replacements["$externalPath$"]);
         }

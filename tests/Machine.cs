@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
+using Microsoft.VisualStudio.TemplateWizard;
 using Microsoft.Win32;
+using Xunit;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -57,6 +60,30 @@ namespace ArxTests
             }
             if (failure != null)
                 ExceptionDispatchInfo.Capture(failure).Throw();
+        }
+
+        /// <summary>
+        /// Calls start and closes each window it opens, the newest first, as a person closing it
+        /// would; the wizard must then be cancelled. Returns the windows closed.
+        /// </summary>
+        public static Form[] CloseEachWindow(Action start)
+        {
+            List<Form> closed = new List<Form>();
+            using (Timer timer = new Timer())
+            {
+                timer.Interval = 20;
+                timer.Tick += delegate
+                {
+                    Form window = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+                    if (window == null)
+                        return;
+                    closed.Add(window);
+                    window.Close();
+                };
+                timer.Start();
+                Assert.Throws<WizardCancelledException>(start);
+            }
+            return closed.ToArray();
         }
 
         public static T Find<T>(Control dialog, string name) where T : Control

@@ -98,9 +98,9 @@ namespace ArxCS2008
 
             using (UserInput ui = new UserInput())
             {
-                // The dialog result is not checked, so closing the dialog still continues with
-                // whatever values its controls hold.
-                ui.ShowDialog();
+                // Closing the dialog without OK cancels the wizard, and Visual Studio makes no project.
+                if (ui.ShowDialog() != DialogResult.OK)
+                    throw new WizardCancelledException();
                 acadPath = ui.acadPath;
                 acadVersion = ui.acadVersion;
                 isUnmanaged = ui.checkBoxIsUnmanaged.Checked;
@@ -197,7 +197,8 @@ namespace ArxCS2008
                 className = ui.textBoxClassName.Text;
                 // Upper-cased before being written into the template.
                 dwgFileName = ui.textBoxDWGFileName.Text.ToUpper();
-                if (ui.checkBoxDb.Checked)
+                // The transaction snippet uses db, so a transaction declares db too.
+                if (ui.checkBoxDb.Checked || ui.checkBoxTrans.Checked)
                 {
                     db = "Database db = HostApplicationServices.WorkingDatabase;";
                     // The VB snippets use Environment.NewLine and carry their own leading break,

@@ -23,10 +23,13 @@ namespace ArxCS2008
 
         private void buttonOK_Click(object sender, EventArgs e)
         {
-            // The lookup uses the combo text, so with no installed version found this index
-            // returns null.
+            // The lookup uses the combo text, so OK takes only a listed version; with none chosen it
+            // does nothing.
+            if (acadPathAndName[comboBoxCADVersion.Text] == null)
+                return;
             acadPath = acadPathAndName[comboBoxCADVersion.Text].ToString();
             acadVersion = comboBoxCADVersion.Text;
+            this.DialogResult = DialogResult.OK;
             this.Hide();
         }
 
@@ -35,11 +38,12 @@ namespace ArxCS2008
             RegistryKey regAuto =
                 Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Autodesk\AutoCAD");
 
-            // Exit ends the whole process, not just this dialog.
+            // Closing the dialog here cancels the wizard; the host goes on.
             if (regAuto == null)
             {
                 MessageBox.Show("There are no AutoCAD products installed on your machine.");
-                System.Environment.Exit(0);
+                this.Close();
+                return;
             }
 
             RegistryKey regAutoSub;
@@ -51,14 +55,16 @@ namespace ArxCS2008
             {
                 regAutoSub = regAuto.OpenSubKey(subKeyName);
                 subKeyNames = regAutoSub.GetSubKeyNames();
+                // A version key with no product under it is skipped.
                 if (subKeyNames.Count() == 0)
                 {
-                    MessageBox.Show("There are no AutoCAD products installed on your machine.");
-                    System.Environment.Exit(0);
+                    regAutoSub.Close();
+                    continue;
                 }
                 // Only the first child of each version key is read; other products under the same
                 // version are ignored.
                 regAcadSub = regAutoSub.OpenSubKey(subKeyNames[0]);
+                regAutoSub.Close();
 
                 productName = regAcadSub.GetValue("ProductName").ToString();
                 // ProductName is expected to end in a four-digit year, so "AutoCAD 2008" gives
@@ -72,13 +78,20 @@ namespace ArxCS2008
                     acadPathAndName.Add(regAcadSub.GetValue("ProductName"),
                         regAcadSub.GetValue("Location"));
                 }
+                regAcadSub.Close();
             }
+            regAuto.Close();
 
             if (comboBoxCADVersion.Items.Count > 0)
             {
                 // The combo is sorted, so the last item is the alphabetically greatest name, e.g.
                 // "AutoCAD 2009" after "AutoCAD 2008".
                 comboBoxCADVersion.SelectedIndex = comboBoxCADVersion.Items.Count - 1;
+            }
+            else
+            {
+                MessageBox.Show("There are no AutoCAD products installed on your machine.");
+                this.Close();
             }
         }
         private void buttonSelectDwg_Click(object sender, System.EventArgs e)

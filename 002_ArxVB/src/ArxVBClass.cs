@@ -103,7 +103,9 @@ namespace ArxVB
             dte = (DTE)automationObject;
             using (UserInput input = new UserInput())
             {
-                input.ShowDialog();
+                // Closing the dialog without OK cancels the wizard, and Visual Studio makes no project.
+                if (input.ShowDialog() != DialogResult.OK)
+                    throw new Microsoft.VisualStudio.TemplateWizard.WizardCancelledException();
                 // Dictionary.Add throws on a duplicate key, so each placeholder must be added
                 // exactly once in this method.
                 replacementsDictionary.Add("$ClassName$", (String)input.textBoxClassName.Text);
@@ -124,8 +126,8 @@ namespace ArxVB
                     // Indexes 0 to 3 must match the item order in checkedListBoxAssemblies. The
                     // same flags choose the reference files in ProjectFinishedGenerating. With
                     // items 0 and 2 checked, this builds the item 0 name plus ".dll", a comma,
-                    // then the item 2 name plus ".dll".
-                    String dllused1 = null;
+                    // then the item 2 name plus ".dll"; with none checked it is empty.
+                    String dllused1 = "";
                     isAcdbmgd = input.checkedListBoxAssemblies.GetItemChecked(0);
                     if (isAcdbmgd)
                     {
@@ -168,7 +170,8 @@ namespace ArxVB
                     // The script path is relative, two levels up and then bin\debug, so it depends
                     // on the debug working directory.
                     replacementsDictionary.Add("$commandlines$", "/nologo /b \"..\\..\\bin\\debug\\start.scr\"");
-                    if (input.checkBoxdb.Checked)
+                    // The transaction snippet uses db, so a transaction declares db too.
+                    if (input.checkBoxdb.Checked || input.checkBoxTr.Checked)
                     {
                         replacementsDictionary.Add("$db$", Environment.NewLine + "\t\t" + "Dim db As Autodesk.AutoCAD.DatabaseServices.Database " + " = Autodesk.AutoCAD.DatabaseServices.HostApplicationServices.WorkingDatabase");
                     }
@@ -186,8 +189,6 @@ namespace ArxVB
                     }
                     if (input.checkBoxTr.Checked)
                     {
-                        // The generated Using block refers to db, which is declared only when
-                        // checkBoxdb is checked.
                         replacementsDictionary.Add("$tr$", "Using trans As Transaction" + " = db.TransactionManager.StartTransaction()" + Environment.NewLine + Environment.NewLine + "\t\t\ttrans.Commit()" + Environment.NewLine + "\t\tEnd Using");
                     }
                     else
@@ -205,7 +206,7 @@ namespace ArxVB
                     }
                     replacementsDictionary.Add("$cadversion$", input.comboBoxCADVersion.Text);
                     replacementsDictionary.Add("$Description$", input.textBoxDescription.Text);
-                    replacementsDictionary.Add("$referencedll$", dllused1);
+                    replacementsDictionary.Add("$referencedll$", dllused1.TrimStart(',', ' '));
                 }
 
             }

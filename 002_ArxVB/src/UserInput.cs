@@ -28,13 +28,16 @@ namespace ArxVB
 
 		private void buttonOK_Click(object sender, EventArgs e)
 		{
+			if (acadPathAndName[comboBoxCADVersion.Text] == null)
+				return;
 			acadPath = acadPathAndName[comboBoxCADVersion.Text].ToString();
+			this.DialogResult = DialogResult.OK;
 			this.Hide();
 		}
 
 		/// <summary>
-		/// Lists the installed AutoCAD versions from 2006 on as ArxCS2008.UserInput does, and exits
-		/// when there is none.
+		/// Lists the installed AutoCAD versions from 2006 on as ArxCS2008.UserInput does, and closes,
+		/// cancelling the wizard, when there is none.
 		/// </summary>
 		private void UserInput_Load(object sender, EventArgs e)
 		{
@@ -42,7 +45,8 @@ namespace ArxVB
 			if (regAuto == null)
 			{
 				MessageBox.Show("There are no AutoCAD products installed on your machine.");
-				System.Environment.Exit(0);
+				this.Close();
+				return;
 			}
 			foreach (string subKeyName in regAuto.GetSubKeyNames())
 			{
@@ -50,20 +54,28 @@ namespace ArxVB
 				string[] subKeyNames = regAutoSub.GetSubKeyNames();
 				if (subKeyNames.Count() == 0)
 				{
-					MessageBox.Show("There are no AutoCAD products installed on your machine.");
-					System.Environment.Exit(0);
+					regAutoSub.Close();
+					continue;
 				}
 				RegistryKey regAcadSub = regAutoSub.OpenSubKey(subKeyNames[0]);
+				regAutoSub.Close();
 				string productName = regAcadSub.GetValue("ProductName").ToString();
 				if (Convert.ToInt32(productName.Substring(productName.Length - 4)) >= 2006)
 				{
 					comboBoxCADVersion.Items.Add(regAcadSub.GetValue("ProductName"));
 					acadPathAndName.Add(regAcadSub.GetValue("ProductName"), regAcadSub.GetValue("Location"));
 				}
+				regAcadSub.Close();
 			}
+			regAuto.Close();
 			if (comboBoxCADVersion.Items.Count > 0)
 			{
 				comboBoxCADVersion.SelectedIndex = comboBoxCADVersion.Items.Count - 1;
+			}
+			else
+			{
+				MessageBox.Show("There are no AutoCAD products installed on your machine.");
+				this.Close();
 			}
 		}
 	}

@@ -1,5 +1,6 @@
 // Stand-in for Visual Studio's Microsoft.VisualStudio.TemplateWizard: only the members that the
 // two wizards implement and use. Visual Studio itself is not on this machine.
+using System;
 using System.Collections.Generic;
 using EnvDTE;
 
@@ -18,5 +19,12 @@ namespace Microsoft.VisualStudio.TemplateWizard
         void RunFinished();
         void RunStarted(object automationObject, Dictionary<string, string> replacementsDictionary, WizardRunKind runKind, object[] customParams);
         bool ShouldAddProjectItem(string filePath);
+    }
+
+    /// <summary>
+    /// Thrown by a wizard when the user cancels it; Visual Studio then makes no project.
+    /// </summary>
+    public class WizardCancelledException : Exception
+    {
     }
 }
